@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Uses every SDKParent default unchanged.
+/// </summary>
+public class IxdevikSDKHelper : SDKParent
+{
+    
+}
