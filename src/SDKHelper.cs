@@ -134,10 +134,11 @@ public class SDKHelper : MonoBehaviour {
                 case MSG_PAY_SUCCESS:
                     _PaySuccess();
                     break;
-                // Pay failures and logouts are accepted but no handler is invoked for them.
                 case MSG_PAY_FAIL:
+                    _PayFail();
                     break;
                 case MSG_LOGIN_OUT:
+                    _LogOutCallback();
                     break;
                 case MSG_Change_wifiStrength:
                     _ChangeWifiStrength();
@@ -193,6 +194,12 @@ public class SDKHelper : MonoBehaviour {
     public void _PaySuccess() {
         if (_paySuccess != null) {
             _paySuccess();
+        }
+    }
+
+    public void _PayFail() {
+        if (_payFail != null) {
+            _payFail();
         }
     }
 
