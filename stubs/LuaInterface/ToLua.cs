@@ -57,7 +57,7 @@ namespace LuaInterface
             Lua lua = Lua.FromIntPtr(L);
             if (lua.IsNil(index)) { return null; }
             object o = LuaState.Get(L).ToObject(index);
-            if (o == null || !type.IsInstanceOfType(o)) { throw LuaDLL.ArgError(L, index, type.FullName); }
+            if (o == null || !type.IsInstanceOfType(o)) { throw LuaDLL.ArgError(L, index, TypeName(type)); }
             return o;
         }
 
@@ -118,6 +118,13 @@ namespace LuaInterface
             Lua lua = Lua.FromIntPtr(L);
             if (lua.Type(index) != LuaType.String) { throw LuaDLL.ArgError(L, index, "string"); }
             return lua.ToBuffer(index, false);
+        }
+
+        /// <summary>A type's name as C# writes it, List&lt;String&gt; for a generic one.</summary>
+        static string TypeName(Type t)
+        {
+            if (!t.IsGenericType) { return t.FullName; }
+            return t.Name.Substring(0, t.Name.IndexOf('`')) + "<" + string.Join(",", Array.ConvertAll(t.GetGenericArguments(), TypeName)) + ">";
         }
 
         [MonoPInvokeCallback(typeof(LuaCSFunction))]

@@ -1,0 +1,133 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using LuaInterface;
+using Xunit;
+
+public class LuaBindingTests
+{
+    [Fact]
+    public void WrapsAreBoundUnderTheirModules()
+    {
+        TestGame.Start("");
+        object[] r = TestGame.Lua(@"
+            local api = YIMEngine.IMAPI.Instance()
+            local room = YIMEngine.ChatType.IntToEnum(2)
+            return tostring(YIMEngine.ErrorCode.Success), tostring(room), room == YIMEngine.ChatType.RoomChat,
+                api == YIMEngine.IMAPI.Instance(), tostring(api), YIMEngine.IMAPI.inited,
+                type(YouMe.YouMeEvent), type(VoiceInterface.GetIns), YIMEngine.ChatType.IntToEnum('x') == YIMEngine.ChatType.Unknow");
+        Assert.Equal(new object[] { "Success", "RoomChat", true, true, "YIMEngine.IMAPI", false, "table", "function", true }, r);
+    }
+
+    [Fact]
+    public void FieldsAndStaticsAreReadAndSetWithADot()
+    {
+        TestGame.Start("");
+        object[] r = TestGame.Lua(@"
+            YIMEngine.IMAPI.inited = true
+            local loc = YIMEngine.GeographyLocation.New()
+            loc.City = 'Rome'
+            loc.Latitude = 41.9
+            return YIMEngine.IMAPI.inited, loc.City, loc.Latitude, loc.Missing,
+                pcall(function() loc.Missing = 1 end)");
+        Assert.Equal(new object[] { true, "Rome", 41.9, null, false }, r.AsSpan(0, 5).ToArray());
+        Assert.Contains("does not exist", (string)r[5]);
+    }
+
+    [Fact]
+    public void WrapErrorsAreCatchableLuaErrors()
+    {
+        TestGame.Start("");
+        object[] r = TestGame.Lua(@"
+            local api = YIMEngine.IMAPI.Instance()
+            local out = {}
+            for _, f in ipairs({
+                function() return api:Login('u') end,
+                function() return api:Login(nil, 'p', '') end,
+                function() return api:SetAutoRecvMsg({}, true) end,
+                function() return YIMEngine.IMAPI.Login(nil, 'u', 'p', '') end,
+                function() return YIMEngine.IMAPI.GetFilterText(1, 2, 3) end,
+                function() return YIMEngine.GeographyLocation.New(1) end,
+            }) do
+                local ok, msg = pcall(f)
+                out[#out + 1] = tostring(ok) .. ':' .. tostring(msg)
+            end
+            return table.concat(out, '|'), 'still running'");
+        string[] results = ((string)r[0]).Split('|');
+        Assert.Equal("false:no overload for method takes '2' arguments", results[0]);
+        Assert.Equal("false:bad argument #2 (string expected, got nil)", results[1]);
+        Assert.Equal("false:bad argument #2 (List<System.String> expected, got table)", results[2]);
+        Assert.StartsWith("false:", results[3]);
+        Assert.Equal("false:invalid arguments to method: YIMEngine.IMAPI.GetFilterText", results[4]);
+        Assert.Equal("false:invalid arguments to ctor method: YIMEngine.GeographyLocation.New", results[5]);
+        Assert.Equal("still running", r[1]);
+    }
+
+    [Fact]
+    public void ListOfStringIsBuiltAndReadFromLua()
+    {
+        TestGame.Start("");
+        object[] r = TestGame.Lua(@"
+            local rooms = System.Collections.Generic.List_string.New()
+            rooms:Add('r1')
+            rooms:Add('r2')
+            return rooms.Count, rooms[0], rooms[1], YIMEngine.IMAPI.Instance():SetAutoRecvMsg(rooms, true), rooms");
+        Assert.Equal(new object[] { 2.0, "r1", "r2" }, r.AsSpan(0, 3).ToArray());
+        Assert.Equal(new List<string> { "r1", "r2" }, r[4]);
+    }
+
+    [Fact]
+    public void AMemberMissingOnAClassIsLookedUpOnItsBaseClass()
+    {
+        using (LuaState L = new LuaState())
+        {
+            L.BeginModule(null);
+            L.BeginModule("YIMEngine");
+            YIMEngine_TextMessageWrap.Register(L);
+            L.BeginClass(typeof(YIMEngine.MessageInfoBase), typeof(object));
+            L.RegVar("SenderID", l => { ToLua.Push(l, ((YIMEngine.MessageInfoBase)ToLua.ToObject(l, 1)).SenderID); return 1; }, null);
+            L.EndClass();
+            L.EndModule();
+            L.EndModule();
+            object[] r = L.DoString("m = YIMEngine.TextMessage.New() m.Content = 'hi' return m");
+            ((YIMEngine.TextMessage)r[0]).SenderID = "bob";
+            Assert.Equal(new object[] { "hi", "bob" }, L.DoString("return m.Content, m.SenderID"));
+        }
+    }
+
+    [Fact]
+    public void TcpClientSendsOneFrame()
+    {
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        try
+        {
+            TcpGameClientForLua.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+            using (TcpClient peer = listener.AcceptTcpClient())
+            {
+                Assert.True(TcpGameClientForLua.IsConnected());
+                TcpGameClientForLua.SendMessage(0x01020304, new byte[] { 9, 8 });
+                byte[] frame = new byte[10];
+                int read = 0;
+                while (read < frame.Length) { read += peer.GetStream().Read(frame, read, frame.Length - read); }
+                Assert.Equal(new byte[] { 0, 0, 0, 6, 1, 2, 3, 4, 9, 8 }, frame);
+            }
+        }
+        finally
+        {
+            TcpGameClientForLua.Close();
+            listener.Stop();
+        }
+        Assert.False(TcpGameClientForLua.IsConnected());
+    }
+
+    [Fact]
+    public void MsgPackSerializesTheMap()
+    {
+        MsgPack.MessagePackObjectDictionary dict = new MsgPack.MessagePackObjectDictionary();
+        dict.Add("t", 0);
+        Assert.Equal(new byte[] { 0x81, 0xA1, (byte)'t', 0x00 }, MsgPackSerializeHelp.Serialize(dict));
+    }
+}
