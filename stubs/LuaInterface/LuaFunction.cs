@@ -19,6 +19,7 @@ namespace LuaInterface
         public object[] Call(params object[] args)
         {
             Lua lua = state.lua;
+            if (lua.Handle == IntPtr.Zero) { throw new LuaException("the function's Lua state is closed"); }
             int top = lua.GetTop();
             lua.RawGetInteger(LuaRegistry.Index, reference);
             foreach (object arg in args) { ToLua.Push(lua.Handle, arg); }
@@ -32,7 +33,7 @@ namespace LuaInterface
 
         public void Dispose()
         {
-            if (reference != 0) { state.lua.Unref(LuaRegistry.Index, reference); }
+            if (reference != 0 && state.lua.Handle != IntPtr.Zero) { state.lua.Unref(LuaRegistry.Index, reference); }
             reference = 0;
         }
     }
