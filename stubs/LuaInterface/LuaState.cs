@@ -81,7 +81,7 @@ return wrap, newclass, find_function
 
         public LuaState()
         {
-            lua = new Lua();
+            lua = new Lua { Encoding = System.Text.Encoding.UTF8 };
             states[lua.Handle] = this;
             lua.NewTable();
             lua.NewTable();

@@ -677,13 +677,14 @@ namespace YIMEngine
             return history.RemoveAll(h => h.MessageID == messageID) > 0 ? ErrorCode.Success : ErrorCode.ParamInvalid;
         }
 
+        /// <summary>Deletes the session's messages except those in excludeMesList.</summary>
         public ErrorCode DeleteSpecifiedHistoryMessage(string targetID, ChatType chatType, ulong[] excludeMesList)
         {
             if (excludeMesList == null)
             {
                 return ErrorCode.ParamInvalid;
             }
-            history.RemoveAll(h => h.ChatType == chatType && SessionOf(h) == targetID && excludeMesList.Contains(h.MessageID));
+            history.RemoveAll(h => h.ChatType == chatType && SessionOf(h) == targetID && !excludeMesList.Contains(h.MessageID));
             return ErrorCode.Success;
         }
 
@@ -850,7 +851,7 @@ namespace YIMEngine
             {
                 return (int)ErrorCode.ParamInvalid;
             }
-            AccusationDealResult result = IMService.ForbiddenSpeak.ContainsKey(userID) ? AccusationDealResult.ACCUSATIONRESULT_FROBIDDEN_SPEAK
+            AccusationDealResult result = IMService.ForbiddenSpeak.TryGetValue(userID, out List<ForbiddenSpeakInfo> records) && records.Count > 0 ? AccusationDealResult.ACCUSATIONRESULT_FROBIDDEN_SPEAK
                 : IMService.Accusations.Contains(userID) ? AccusationDealResult.ACCUSATIONRESULT_WARNING
                 : AccusationDealResult.ACCUSATIONRESULT_IGNORE;
             IMService.Accusations.Add(userID);
