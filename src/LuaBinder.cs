@@ -15,6 +15,7 @@ public static class LuaBinder
 		YIMEngine_AudioDeviceStatusWrap.Register(L);
 		YIMEngine_ChatTypeWrap.Register(L);
 		YIMEngine_ContactsSessionInfoWrap.Register(L);
+		YIMEngine_DistrictLevelWrap.Register(L);
 		YIMEngine_ErrorCodeWrap.Register(L);
 		YIMEngine_ExtraGifParamWrap.Register(L);
 		YIMEngine_FileMessageWrap.Register(L);
@@ -25,6 +26,7 @@ public static class LuaBinder
 		YIMEngine_GiftMessageWrap.Register(L);
 		YIMEngine_IMAPIWrap.Register(L);
 		YIMEngine_LanguageCodeWrap.Register(L);
+		YIMEngine_MessageInfoBaseWrap.Register(L);
 		YIMEngine_MessageBodyTypeWrap.Register(L);
 		YIMEngine_ReconnectResultWrap.Register(L);
 		YIMEngine_RelativeLocationWrap.Register(L);

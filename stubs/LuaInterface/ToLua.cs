@@ -21,8 +21,9 @@ namespace LuaInterface
                 case bool b: lua.PushBoolean(b); break;
                 case LuaFunction f: f.Push(L); break;
                 case Enum e: LuaState.Get(L).PushObject(o); break;
-                case IConvertible c when c.GetTypeCode() >= TypeCode.SByte && c.GetTypeCode() <= TypeCode.UInt64:
-                    lua.PushInteger(unchecked((long)c.ToUInt64(CultureInfo.InvariantCulture)));
+                case ulong u: lua.PushInteger(unchecked((long)u)); break;
+                case IConvertible c when c.GetTypeCode() >= TypeCode.SByte && c.GetTypeCode() <= TypeCode.UInt32:
+                    lua.PushInteger(c.ToInt64(CultureInfo.InvariantCulture));
                     break;
                 case IConvertible c when c.GetTypeCode() >= TypeCode.Single && c.GetTypeCode() <= TypeCode.Decimal:
                     lua.PushNumber(c.ToDouble(CultureInfo.InvariantCulture));

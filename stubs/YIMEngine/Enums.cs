@@ -1,5 +1,5 @@
 // Stand-in for the IM SDK's enums (the SDK's C# side is not available): the members that the
-// YIMEngine_*Wrap files register; DistrictLevel (no wrap) is what IMAPI.GetNearbyObjects takes.
+// YIMEngine_*Wrap files register.
 namespace YIMEngine
 {
     public enum AccusationDealResult

@@ -870,7 +870,8 @@ namespace YIMEngine
 
         public void TranslateText(string text, LanguageCode destLangCode, LanguageCode srcLangCode, Action<ErrorCode, string, LanguageCode, LanguageCode> callback)
         {
-            Post(() => callback?.Invoke(ErrorCode.Success, text, srcLangCode, destLangCode));
+            ErrorCode code = User == null ? ErrorCode.NotLogin : ErrorCode.Success;
+            Post(() => callback?.Invoke(code, text, srcLangCode, destLangCode));
         }
 
         public static string GetFilterText(string strContent)

@@ -68,14 +68,14 @@ function names() local t = {} for i, c in ipairs(calls) do t[i] = c.name end ret
     [Fact]
     public void TextToOneselfComesBackAndLuaReadsItsContent()
     {
-        Start("function MyYIMListen.OnRecvMessage(msg, extra) recv = { tostring(msg), msg.Content, extra } end");
+        Start("function MyYIMListen.OnRecvMessage(msg, extra) recv = { tostring(msg), msg.Content, extra, msg.SenderID, msg.MessageType } end");
         Assert.Equal(new object[] { ErrorCode.Success, 1.0, ErrorCode.Success, 2.0, ErrorCode.ReceiverEmpty, 0.0, ErrorCode.InvalidChatType, 0.0 },
             Do(@"local a, b = api:SendTextMessage('me', Chat.PrivateChat, 'hello', 0)
                 local c, d = api:SendTextMessage('bob', Chat.PrivateChat, 'hi bob', 0)
                 local e, f = api:SendTextMessage('', Chat.PrivateChat, 'x', 0)
                 return a, b, c, d, e, f, api:SendTextMessage('me', Chat.Unknow, 'x', 0)"));
         Assert.Equal("OnSendMessageStatus OnSendMessageStatus", Names());
-        Assert.Equal(new object[] { "YIMEngine.TextMessage", "hello", null }, TestGame.Lua("return recv[1], recv[2], recv[3]"));
+        Assert.Equal(new object[] { "YIMEngine.TextMessage", "hello", null, "me", MessageBodyType.TXT }, TestGame.Lua("return table.unpack(recv, 1, 5)"));
         Assert.Equal(new object[] { 2.0, ErrorCode.Success }, TestGame.Lua("local id, code = last('OnSendMessageStatus') return id, code"));
     }
 
@@ -317,9 +317,9 @@ function names() local t = {} for i, c in ipairs(calls) do t[i] = c.name end ret
     [Fact]
     public void LocationComesFromTheDeviceAndNeighboursFromTheService()
     {
-        Start("function nearby(level, reset) calls = {} return api:GetNearbyObjects(1, '', level, reset) end");
+        Start("function nearby(level, reset) calls = {} return api:GetNearbyObjects(1, '', YIMEngine.DistrictLevel[level], reset) end");
         GeographyLocation At(double latitude, string city) => new GeographyLocation { Country = "FR", City = city, Latitude = latitude, Longitude = 2.35 };
-        Assert.Equal(ErrorCode.UnknowLocation, LuaClientMTJ.CallLuaFunction("nearby", DistrictLevel.DISTRICT_CITY, true)[0]);
+        Assert.Equal(ErrorCode.UnknowLocation, LuaClientMTJ.CallLuaFunction("nearby", "DISTRICT_CITY", true)[0]);
         Do("api:GetCurrentLocation()");
         Assert.Equal("OnUpdateLocation", Names());
         Assert.Equal(new object[] { ErrorCode.UnknowLocation, null }, TestGame.Lua("return last('OnUpdateLocation')"));
@@ -333,8 +333,8 @@ function names() local t = {} for i, c in ipairs(calls) do t[i] = c.name end ret
         Assert.Equal(new object[] { ErrorCode.Success, "Paris", 48.85 }, TestGame.Lua("local c, l = last('OnUpdateLocation') return c, l.City, l.Latitude"));
 
         const string Neighbour = "local c, l, s, e = last('OnGetNearbyObjects') return c, l.Count, l[0].UserID, l[0].Distance, s, e";
-        foreach ((DistrictLevel level, bool reset, string user, double metres) in new[] {
-            (DistrictLevel.DISTRICT_CITY, true, "bob", 1112.0), (DistrictLevel.DISTRICT_CITY, false, "ann", 2224.0), (DistrictLevel.DISTRICT_COUNTRY, true, "eve", 111.0) })
+        foreach ((string level, bool reset, string user, double metres) in new[] {
+            ("DISTRICT_CITY", true, "bob", 1112.0), ("DISTRICT_CITY", false, "ann", 2224.0), ("DISTRICT_COUNTRY", true, "eve", 111.0) })
         {
             Assert.Equal(ErrorCode.Success, LuaClientMTJ.CallLuaFunction("nearby", level, reset)[0]);
             TestGame.Frames(1);

@@ -79,25 +79,6 @@ public class LuaBindingTests
     }
 
     [Fact]
-    public void AMemberMissingOnAClassIsLookedUpOnItsBaseClass()
-    {
-        using (LuaState L = new LuaState())
-        {
-            L.BeginModule(null);
-            L.BeginModule("YIMEngine");
-            YIMEngine_TextMessageWrap.Register(L);
-            L.BeginClass(typeof(YIMEngine.MessageInfoBase), typeof(object));
-            L.RegVar("SenderID", l => { ToLua.Push(l, ((YIMEngine.MessageInfoBase)ToLua.ToObject(l, 1)).SenderID); return 1; }, null);
-            L.EndClass();
-            L.EndModule();
-            L.EndModule();
-            object[] r = L.DoString("m = YIMEngine.TextMessage.New() m.Content = 'hi' return m");
-            ((YIMEngine.TextMessage)r[0]).SenderID = "bob";
-            Assert.Equal(new object[] { "hi", "bob" }, L.DoString("return m.Content, m.SenderID"));
-        }
-    }
-
-    [Fact]
     public void TcpClientSendsOneFrame()
     {
         TcpListener listener = new TcpListener(IPAddress.Loopback, 0);

@@ -29,7 +29,7 @@ public class StartTests
     public void CallLuaFunctionReturnsResultsOrNull()
     {
         TestGame.Start("UIHelper = { Add = function(a, b) return a + b, 'sum' end }");
-        Assert.Equal(new object[] { 5.0, "sum" }, LuaClientMTJ.CallLuaFunction("UIHelper.Add", 2, 3));
+        Assert.Equal(new object[] { -1.0, "sum" }, LuaClientMTJ.CallLuaFunction("UIHelper.Add", 2, -3));
         Assert.Null(LuaClientMTJ.CallLuaFunction("UIHelper.Missing"));
         Assert.Null(LuaClientMTJ.CallLuaFunction("Nowhere.Add"));
     }
