@@ -30,7 +30,9 @@ public class Engine : MonoBehaviour
         }
     }
 
-    /// <summary>Starts the Lua side again from main.lua.</summary>
+    /// <summary>
+    /// Starts the Lua side again from main.lua.
+    /// </summary>
     public void ReStartGame()
     {
         GetComponent<LuaClientMTJ>().StartLua();

@@ -8,7 +8,9 @@ using UnityEngine;
 /// </summary>
 public class LuaClientMTJ : MonoBehaviour
 {
-    /// <summary>The folder holding the game's Lua files, main.lua among them.</summary>
+    /// <summary>
+    /// The folder holding the game's Lua files, main.lua among them.
+    /// </summary>
     public static string luaDir = "Lua";
 
     static LuaClientMTJ _instance;
@@ -20,7 +22,9 @@ public class LuaClientMTJ : MonoBehaviour
         StartLua();
     }
 
-    /// <summary>Drops the running Lua state, if any, and starts the Lua side anew from main.lua.</summary>
+    /// <summary>
+    /// Drops the running Lua state, if any, and starts the Lua side anew from main.lua.
+    /// </summary>
     public void StartLua()
     {
         if (_luaState != null) { _luaState.Dispose(); }

@@ -6,7 +6,9 @@ using MessagePack.Resolvers;
 
 public static class MsgPackSerializeHelp
 {
-    /// <summary>The MessagePack bytes of the map, integers in their shortest form.</summary>
+    /// <summary>
+    /// The MessagePack bytes of the map, integers in their shortest form.
+    /// </summary>
     public static byte[] Serialize(MsgPack.MessagePackObjectDictionary dict)
     {
         ArrayBufferWriter<byte> buffer = new ArrayBufferWriter<byte>();

@@ -22,12 +22,18 @@ public class System_Collections_Generic_List_stringWrap
 	{
 		try
 		{
-			ToLua.CheckArgsCount(L, 0);
-			List<string> obj = new List<string>();
-			ToLua.PushObject(L, obj);
-			return 1;
+			int count = LuaDLL.lua_gettop(L);
+
+			if (count == 0)
+			{
+				List<string> obj = new List<string>();
+				ToLua.PushObject(L, obj);
+				return 1;
+			}
+
+			return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: System.Collections.Generic.List<string>.New");
 		}
-		catch(Exception e)
+		catch (Exception e)
 		{
 			return LuaDLL.toluaL_exception(L, e);
 		}
@@ -44,7 +50,7 @@ public class System_Collections_Generic_List_stringWrap
 			obj.Add(arg0);
 			return 0;
 		}
-		catch(Exception e)
+		catch (Exception e)
 		{
 			return LuaDLL.toluaL_exception(L, e);
 		}

@@ -14,9 +14,13 @@ public class VoiceInterface : Tick, DownloadListen
 {
     private static VoiceInterface ins;
 
-    /// <summary>Whether it is in the frame loop.</summary>
+    /// <summary>
+    /// Whether it is in the frame loop.
+    /// </summary>
     public bool isAdd;
-    /// <summary>The last operation and its code.</summary>
+    /// <summary>
+    /// The last operation and its code.
+    /// </summary>
     public string s_strLog;
     public string userId;
 
@@ -53,7 +57,9 @@ public class VoiceInterface : Tick, DownloadListen
         this.translateCallback = translateCallback;
     }
 
-    /// <summary>Tries up to tryTime times (once at least) while the answer is neither Success nor AlreadyLogin.</summary>
+    /// <summary>
+    /// Tries up to tryTime times (once at least) while the answer is neither Success nor AlreadyLogin.
+    /// </summary>
     public int Login(string user, int tryTime, int playmode)
     {
         userId = user;
@@ -95,7 +101,9 @@ public class VoiceInterface : Tick, DownloadListen
         }
     }
 
-    /// <summary>The started speech's request id, or null.</summary>
+    /// <summary>
+    /// The started speech's request id, or null.
+    /// </summary>
     public string RecordStart()
     {
         ulong requestId = 0;
@@ -107,7 +115,9 @@ public class VoiceInterface : Tick, DownloadListen
         return recordId;
     }
 
-    /// <summary>{ code, request id of the speech started last (null if none) }.</summary>
+    /// <summary>
+    /// { code, request id of the speech started last (null if none) }.
+    /// </summary>
     public string[] RecordStop()
     {
         int code = Log("RecordStop", IMAPI.Instance().StopAudioSpeech());
@@ -129,7 +139,9 @@ public class VoiceInterface : Tick, DownloadListen
         s_strLog = "UnloadVoice " + path;
     }
 
-    /// <summary>Converts the AMR file at path to a WAV file beside it; the third callback gets (code, WAV path).</summary>
+    /// <summary>
+    /// Converts the AMR file at path to a WAV file beside it; the third callback gets (code, WAV path).
+    /// </summary>
     public void TranslateVoice(string path)
     {
         string wavPath = Path.ChangeExtension(path, ".wav");
@@ -145,7 +157,9 @@ public class VoiceInterface : Tick, DownloadListen
         return Log("StopPlayVoice", IMAPI.Instance().StopPlayAudio()) == (int)ErrorCode.Success;
     }
 
-    /// <summary>Downloads the voice at url into the audio cache; once it is there, OnDownloadByUrl plays it.</summary>
+    /// <summary>
+    /// Downloads the voice at url into the audio cache; once it is there, OnDownloadByUrl plays it.
+    /// </summary>
     public bool PlayVoice(string url)
     {
         IMAPI api = IMAPI.Instance();
@@ -174,7 +188,9 @@ public class VoiceInterface : Tick, DownloadListen
         Log("Download", errorcode);
     }
 
-    /// <summary>The first callback gets (code, url, local path); a voice that PlayVoice fetched then plays.</summary>
+    /// <summary>
+    /// The first callback gets (code, url, local path); a voice that PlayVoice fetched then plays.
+    /// </summary>
     public void OnDownloadByUrl(ErrorCode errorcode, string url, string savePath)
     {
         Log("DownloadByUrl", errorcode);
@@ -188,7 +204,9 @@ public class VoiceInterface : Tick, DownloadListen
         }
     }
 
-    /// <summary>A playback started here that has ended, however it ended, goes to the second callback once.</summary>
+    /// <summary>
+    /// A playback started here that has ended, however it ended, goes to the second callback once.
+    /// </summary>
     private void CheckPlayEnd()
     {
         if (playPath != null && !IMAPI.Instance().IsPlaying())

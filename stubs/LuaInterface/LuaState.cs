@@ -105,8 +105,6 @@ return wrap, newclass, find_function
             return states[Lua.FromIntPtr(L).MainThread.Handle];
         }
 
-        public IntPtr L { get { return lua.Handle; } }
-
         /// <summary>Makes (or reuses) the module table named in the current table; null is the global table.</summary>
         public void BeginModule(string name)
         {

@@ -30,8 +30,7 @@ namespace UnityEngine
 
         public FieldType GetStatic<FieldType>(string fieldName)
         {
-            PropertyInfo p = type.GetProperty(fieldName, BindingFlags.Static | BindingFlags.Public);
-            object value = p != null ? p.GetValue(null) : type.GetField(fieldName, BindingFlags.Static | BindingFlags.Public).GetValue(null);
+            object value = type.GetProperty(fieldName, BindingFlags.Static | BindingFlags.Public).GetValue(null);
             if (typeof(FieldType) == typeof(AndroidJavaObject)) { return (FieldType)(object)new AndroidJavaObject(value.GetType(), value); }
             return (FieldType)value;
         }

@@ -54,7 +54,6 @@ namespace UnityEngine
     public static class Time
     {
         public static float deltaTime { get; internal set; }
-        public static float time { get; internal set; }
     }
 
     public static class Input
@@ -73,7 +72,6 @@ namespace UnityEngine
         public static bool isQuitting { get; private set; }
         /// <summary>The last URL handed to the system browser.</summary>
         public static string openedURL { get; private set; }
-        public static string persistentDataPath { get; set; }
         public static string temporaryCachePath { get; set; }
 
         static Application()
@@ -97,9 +95,7 @@ namespace UnityEngine
             internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
             isQuitting = false;
             openedURL = null;
-            string root = Path.Combine(Path.GetTempPath(), "game-" + Environment.ProcessId);
-            persistentDataPath = Path.Combine(root, "data");
-            temporaryCachePath = Path.Combine(root, "cache");
+            temporaryCachePath = Path.Combine(Path.GetTempPath(), "game-" + Environment.ProcessId, "cache");
         }
     }
 

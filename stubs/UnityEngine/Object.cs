@@ -53,11 +53,6 @@ namespace UnityEngine
         {
             return ((GameObject)original).Clone(parent);
         }
-
-        public override string ToString()
-        {
-            return name + " (" + GetType().FullName + ")";
-        }
     }
 
     public class Component : Object
@@ -72,12 +67,7 @@ namespace UnityEngine
         }
     }
 
-    public class Behaviour : Component
-    {
-        public bool enabled = true;
-    }
-
-    public class MonoBehaviour : Behaviour
+    public class MonoBehaviour : Component
     {
         internal void Call(string method)
         {
@@ -96,12 +86,6 @@ namespace UnityEngine
     {
         readonly List<Transform> children = new List<Transform>();
         Transform _parent;
-
-        public Transform parent
-        {
-            get { return _parent; }
-            set { SetParent(value); }
-        }
 
         public int childCount { get { return children.Count; } }
 
@@ -125,10 +109,6 @@ namespace UnityEngine
         internal static readonly List<GameObject> scene = new List<GameObject>();
         internal readonly List<Component> components = new List<Component>();
         public Transform transform { get; private set; }
-
-        public GameObject() : this("New Game Object")
-        {
-        }
 
         public GameObject(string name) : this(name, true)
         {
@@ -213,10 +193,9 @@ namespace UnityEngine
             pressed.Add(key);
         }
 
-        public static void RunFrame(float deltaTime = 1f / 30f)
+        public static void RunFrame()
         {
-            Time.deltaTime = deltaTime;
-            Time.time += deltaTime;
+            Time.deltaTime = 1f / 30f;
             down.Clear();
             down.UnionWith(pressed);
             pressed.Clear();
@@ -225,7 +204,7 @@ namespace UnityEngine
             {
                 foreach (Component c in go.components.ToArray())
                 {
-                    if (c is MonoBehaviour mb && mb.enabled) { live.Add(mb); }
+                    if (c is MonoBehaviour mb) { live.Add(mb); }
                 }
             }
             foreach (MonoBehaviour mb in live)
@@ -244,7 +223,6 @@ namespace UnityEngine
         {
             foreach (GameObject go in GameObject.scene.ToArray()) { go.DestroyTree(); }
             pressed.Clear();
-            Time.time = 0;
             Application.Reset();
         }
     }

@@ -195,7 +195,7 @@ namespace YIMEngine
                 return code;
             }
             ulong id = iRequestID = ++lastRequestID;
-            Deliver(m, id, receiver, chatType, type, null, () => messageListen?.OnSendMessageStatus(id, ErrorCode.Success, m.CreateTime, false, 0, 0));
+            Deliver(m, id, receiver, chatType, type, () => messageListen?.OnSendMessageStatus(id, ErrorCode.Success, m.CreateTime, false, 0, 0));
             return ErrorCode.Success;
         }
 
@@ -203,7 +203,7 @@ namespace YIMEngine
         /// The service keeps the message, the local history too; the send status is answered, and
         /// a message to the logged-in user (a gift: to its anchor) comes back unless its sender is blocked.
         /// </summary>
-        void Deliver(MessageInfoBase m, ulong id, string receiver, ChatType chatType, MessageBodyType type, string localPath, Action status)
+        void Deliver(MessageInfoBase m, ulong id, string receiver, ChatType chatType, MessageBodyType type, Action status)
         {
             m.RequestID = id;
             m.ChatType = chatType;
@@ -215,7 +215,7 @@ namespace YIMEngine
             history.Add(new HistoryMsg
             {
                 MessageID = id, ChatType = chatType, MessageType = type, SenderID = User, ReceiveID = receiver,
-                CreateTime = m.CreateTime, LocalPath = localPath, Duration = (m as VoiceMessage)?.Duration ?? 0,
+                CreateTime = m.CreateTime,
                 Text = m switch
                 {
                     TextMessage t => t.Content,
@@ -389,7 +389,7 @@ namespace YIMEngine
             }
             VoiceMessage m = new VoiceMessage { Duration = duration, Text = "", Param = strParam };
             Post(() => messageListen?.OnStartSendAudioMessage(r.ID, ErrorCode.Success, m.Text, path, duration));
-            Deliver(m, r.ID, r.Receiver, r.ChatType, MessageBodyType.Voice, path,
+            Deliver(m, r.ID, r.Receiver, r.ChatType, MessageBodyType.Voice,
                 () => messageListen?.OnSendAudioMessageStatus(r.ID, ErrorCode.Success, m.Text, path, duration, m.CreateTime, false, 0, 0));
             return ErrorCode.Success;
         }

@@ -77,8 +77,6 @@ namespace YIMEngine
         public bool IsRead;
         /// <summary>Text, custom (UTF-8), voice (recognized text) or file (its name) content.</summary>
         public string Text;
-        public string LocalPath;
-        public int Duration;
     }
 
     public class ContactsSessionInfo
@@ -140,11 +138,6 @@ namespace YIMEngine
         public JsonData(string json)
         {
             Node = JsonNode.Parse(json);
-        }
-
-        public override string ToString()
-        {
-            return Node == null ? "null" : Node.ToJsonString();
         }
     }
 }

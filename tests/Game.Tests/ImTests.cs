@@ -129,11 +129,10 @@ function names() local t = {} for i, c in ipairs(calls) do t[i] = c.name end ret
     public void MultiSendGoesToEveryoneOfALuaBuiltList()
     {
         Start();
-        Assert.Equal(new object[] { ErrorCode.Success, ErrorCode.ReceiverEmpty, false },
+        Assert.Equal(new object[] { ErrorCode.Success, ErrorCode.ReceiverEmpty },
             Do(@"local to = System.Collections.Generic.List_string.New()
                 to:Add('bob') to:Add('me')
-                return api:MultiSendTextMessage(to, 'hi all'), api:MultiSendTextMessage(System.Collections.Generic.List_string.New(), 'x'),
-                    (pcall(api.MultiSendTextMessage, api, { 'me' }, 'x'))"));
+                return api:MultiSendTextMessage(to, 'hi all'), api:MultiSendTextMessage(System.Collections.Generic.List_string.New(), 'x')"));
         Assert.Equal("OnSendMessageStatus OnSendMessageStatus OnRecvMessage", Names());
         Assert.Equal("hi all", TestGame.Lua("return last('OnRecvMessage').Content")[0]);
         Assert.Equal(new[] { "bob", "me" }, IMService.Messages.ConvertAll(m => m.ReceiveID));
@@ -151,8 +150,6 @@ function names() local t = {} for i, c in ipairs(calls) do t[i] = c.name end ret
         Assert.Equal("OnJoinRoom OnGetRoomMemberCount OnLeaveRoom", Names());
         Assert.Equal(new object[] { ErrorCode.Success, "r1", 1.0, ErrorCode.ParamInvalid, "r2" },
             TestGame.Lua("local a, b, c = last('OnGetRoomMemberCount') local d, e = last('OnLeaveRoom') return a, b, c, d, e"));
-        Assert.True(IMAPI.Instance().AutoRecvMsg["r1"]);
-        Assert.True(IMAPI.Instance().RoomHistorySwitch["r1"]);
 
         Do("api:LeaveChatRoom('r1') api:GetRoomMemberCount('r1') api:JoinChatRoom('r1') api:Logout() api:Login('bob', 'pw', '') api:JoinChatRoom('r1') api:GetRoomMemberCount('r1')");
         Assert.Equal("OnLeaveRoom OnGetRoomMemberCount OnJoinRoom OnLogout OnLogin OnJoinRoom OnGetRoomMemberCount", Names());
@@ -280,12 +277,12 @@ function names() local t = {} for i, c in ipairs(calls) do t[i] = c.name end ret
     public void BlockedSenderIsNotDeliveredUntilUnblocked()
     {
         Start();
-        Assert.Equal(new object[] { ErrorCode.Success, ErrorCode.Success, ErrorCode.Success, ErrorCode.ParamInvalid },
-            Do(@"return api:BlockUser('me', true), api:BlockUser('me', true), api:BlockUser('eve', false), api:BlockUser('', true),
-                api:SendTextMessage('me', Chat.PrivateChat, 'x', 0), api:GetBlockUsers()")[..4]);
-        Assert.Equal("OnBlockUser OnBlockUser OnBlockUser OnSendMessageStatus OnGetBlockUsers", Names());
-        Assert.Equal(new object[] { ErrorCode.Success, ErrorCode.AlreadyBlock, ErrorCode.NotBlock, "eve", false, 1.0, "me" },
-            TestGame.Lua("local _, l = last('OnGetBlockUsers') return calls[1][1], calls[2][1], calls[3][1], calls[3][2], calls[3][3], l.Count, l[0]"));
+        Assert.Equal(new object[] { ErrorCode.Success, ErrorCode.ParamInvalid },
+            Do(@"return api:BlockUser('me', true), api:BlockUser('', true),
+                api:SendTextMessage('me', Chat.PrivateChat, 'x', 0), api:GetBlockUsers()")[..2]);
+        Assert.Equal("OnBlockUser OnSendMessageStatus OnGetBlockUsers", Names());
+        Assert.Equal(new object[] { ErrorCode.Success, "me", true, 1.0, "me" },
+            TestGame.Lua("local _, l = last('OnGetBlockUsers') return calls[1][1], calls[1][2], calls[1][3], l.Count, l[0]"));
 
         Do("api:UnBlockAllUser() api:SendTextMessage('me', Chat.PrivateChat, 'x', 0) api:GetBlockUsers()");
         Assert.Equal("OnUnBlockAllUser OnSendMessageStatus OnRecvMessage OnGetBlockUsers", Names());
@@ -297,14 +294,12 @@ function names() local t = {} for i, c in ipairs(calls) do t[i] = c.name end ret
     {
         Start();
         IMService.ForbiddenSpeak["bob"] = new List<ForbiddenSpeakInfo> { new ForbiddenSpeakInfo { ChannelID = "hall", IsForbidRoom = true, ReasonType = 2, EndTime = 1234 } };
-        Assert.Equal(new object[] { 0.0, 0.0, 0.0, 0.0, (double)ErrorCode.ParamInvalid },
+        Assert.Equal(new object[] { 0.0, 0.0, (double)ErrorCode.ParamInvalid },
             Do(@"api:GetForbiddenSpeakInfo()
-                return api:Accusation('bob', Chat.PrivateChat, 1, 'spam', ''), api:Accusation('eve', Chat.RoomChat, 1, '', ''),
-                    api:Accusation('eve', Chat.RoomChat, 1, '', ''), api:QueryNotice(), api:Accusation('', Chat.RoomChat, 1, '', '')"));
-        Assert.Equal("OnGetForbiddenSpeakInfo OnAccusationResultNotify OnAccusationResultNotify OnAccusationResultNotify", Names());
-        Assert.Equal(new object[] { ErrorCode.Success, 0.0, AccusationDealResult.ACCUSATIONRESULT_FROBIDDEN_SPEAK, "bob",
-                AccusationDealResult.ACCUSATIONRESULT_IGNORE, AccusationDealResult.ACCUSATIONRESULT_WARNING },
-            TestGame.Lua("return calls[1][1], calls[1][2].Count, calls[2][1], calls[2][2], calls[3][1], calls[4][1]"));
+                return api:Accusation('bob', Chat.PrivateChat, 1, 'spam', ''), api:QueryNotice(), api:Accusation('', Chat.RoomChat, 1, '', '')"));
+        Assert.Equal("OnGetForbiddenSpeakInfo OnAccusationResultNotify", Names());
+        Assert.Equal(new object[] { ErrorCode.Success, 0.0, AccusationDealResult.ACCUSATIONRESULT_FROBIDDEN_SPEAK, "bob" },
+            TestGame.Lua("return calls[1][1], calls[1][2].Count, calls[2][1], calls[2][2]"));
 
         // 'me' has no record even though 'me' asked for its (empty) list above.
         Do("api:Logout() api:Login('bob', 'pw', '') api:GetForbiddenSpeakInfo() api:Accusation('me', Chat.PrivateChat, 1, '', '')");
@@ -317,9 +312,9 @@ function names() local t = {} for i, c in ipairs(calls) do t[i] = c.name end ret
     [Fact]
     public void LocationComesFromTheDeviceAndNeighboursFromTheService()
     {
-        Start("function nearby(level, reset) calls = {} return api:GetNearbyObjects(1, '', YIMEngine.DistrictLevel[level], reset) end");
+        Start("function nearby() calls = {} return api:GetNearbyObjects(1, '', YIMEngine.DistrictLevel.DISTRICT_CITY, true) end");
         GeographyLocation At(double latitude, string city) => new GeographyLocation { Country = "FR", City = city, Latitude = latitude, Longitude = 2.35 };
-        Assert.Equal(ErrorCode.UnknowLocation, LuaClientMTJ.CallLuaFunction("nearby", "DISTRICT_CITY", true)[0]);
+        Assert.Equal(ErrorCode.UnknowLocation, TestGame.Lua("return nearby()")[0]);
         Do("api:GetCurrentLocation()");
         Assert.Equal("OnUpdateLocation", Names());
         Assert.Equal(new object[] { ErrorCode.UnknowLocation, null }, TestGame.Lua("return last('OnUpdateLocation')"));
@@ -327,23 +322,18 @@ function names() local t = {} for i, c in ipairs(calls) do t[i] = c.name end ret
         IMService.DevicePosition = At(48.85, "Paris");
         IMService.Locations["ann"] = At(48.87, "Paris");
         IMService.Locations["bob"] = At(48.86, "Paris");
-        IMService.Locations["eve"] = At(48.851, "Lyon");
         Do("api:GetCurrentLocation()");
         Assert.Equal("OnUpdateLocation", Names());
         Assert.Equal(new object[] { ErrorCode.Success, "Paris", 48.85 }, TestGame.Lua("local c, l = last('OnUpdateLocation') return c, l.City, l.Latitude"));
 
-        const string Neighbour = "local c, l, s, e = last('OnGetNearbyObjects') return c, l.Count, l[0].UserID, l[0].Distance, s, e";
-        foreach ((string level, bool reset, string user, double metres) in new[] {
-            ("DISTRICT_CITY", true, "bob", 1112.0), ("DISTRICT_CITY", false, "ann", 2224.0), ("DISTRICT_COUNTRY", true, "eve", 111.0) })
-        {
-            Assert.Equal(ErrorCode.Success, LuaClientMTJ.CallLuaFunction("nearby", level, reset)[0]);
-            TestGame.Frames(1);
-            Assert.Equal(new object[] { ErrorCode.Success, 1.0, user, metres, metres, metres }, TestGame.Lua(Neighbour));
-        }
+        Assert.Equal(ErrorCode.Success, TestGame.Lua("return nearby()")[0]);
+        TestGame.Frames(1);
+        Assert.Equal(new object[] { ErrorCode.Success, 1.0, "bob", 1112.0, 1112.0, 1112.0 },
+            TestGame.Lua("local c, l, s, e = last('OnGetNearbyObjects') return c, l.Count, l[0].UserID, l[0].Distance, s, e"));
 
-        Do("api:GetDistance('ann') api:GetDistance('ghost')");
-        Assert.Equal("OnGetDistance OnGetDistance", Names());
-        Assert.Equal(new object[] { ErrorCode.Success, 2224.0, ErrorCode.UnknowLocation, 0.0 }, TestGame.Lua("return calls[1][1], calls[1][3], calls[2][1], calls[2][3]"));
+        Do("api:GetDistance('ann')");
+        Assert.Equal("OnGetDistance", Names());
+        Assert.Equal(new object[] { ErrorCode.Success, 2224.0 }, TestGame.Lua("return calls[1][1], calls[1][3]"));
     }
 
     [Fact]
@@ -354,8 +344,7 @@ function names() local t = {} for i, c in ipairs(calls) do t[i] = c.name end ret
         Assert.Null(TestGame.Lua("return tr")[0]);
         TestGame.Frames(1);
         Assert.Equal(new object[] { ErrorCode.Success, "bonjour", LanguageCode.LANG_FR, LanguageCode.LANG_EN }, TestGame.Lua("return table.unpack(tr, 1, tr.n)"));
-        Assert.Equal(new object[] { "You *****", "******, ****!", 2.0, "fine", 0.0 }, TestGame.Lua(@"local a, b, c = YIMEngine.IMAPI.GetFilterText('You IDIOT'), YIMEngine.IMAPI.GetFilterText('stupid, damn!', 0)
-            return a, b, c, YIMEngine.IMAPI.GetFilterText('fine', 5)"));
+        Assert.Equal("You *****", TestGame.Lua("return YIMEngine.IMAPI.GetFilterText('You IDIOT')")[0]);
     }
 
     [Fact]

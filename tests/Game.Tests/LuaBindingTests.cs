@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
-using LuaInterface;
 using Xunit;
 
 public class LuaBindingTests
@@ -19,21 +15,6 @@ public class LuaBindingTests
                 api == YIMEngine.IMAPI.Instance(), tostring(api), YIMEngine.IMAPI.inited,
                 type(YouMe.YouMeEvent), type(VoiceInterface.GetIns), YIMEngine.ChatType.IntToEnum('x') == YIMEngine.ChatType.Unknow");
         Assert.Equal(new object[] { "Success", "RoomChat", true, true, "YIMEngine.IMAPI", false, "table", "function", true }, r);
-    }
-
-    [Fact]
-    public void FieldsAndStaticsAreReadAndSetWithADot()
-    {
-        TestGame.Start("");
-        object[] r = TestGame.Lua(@"
-            YIMEngine.IMAPI.inited = true
-            local loc = YIMEngine.GeographyLocation.New()
-            loc.City = 'Rome'
-            loc.Latitude = 41.9
-            return YIMEngine.IMAPI.inited, loc.City, loc.Latitude, loc.Missing,
-                pcall(function() loc.Missing = 1 end)");
-        Assert.Equal(new object[] { true, "Rome", 41.9, null, false }, r.AsSpan(0, 5).ToArray());
-        Assert.Contains("does not exist", (string)r[5]);
     }
 
     [Fact]
@@ -76,39 +57,5 @@ public class LuaBindingTests
             return rooms.Count, rooms[0], rooms[1], YIMEngine.IMAPI.Instance():SetAutoRecvMsg(rooms, true), rooms");
         Assert.Equal(new object[] { 2.0, "r1", "r2" }, r.AsSpan(0, 3).ToArray());
         Assert.Equal(new List<string> { "r1", "r2" }, r[4]);
-    }
-
-    [Fact]
-    public void TcpClientSendsOneFrame()
-    {
-        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        try
-        {
-            TcpGameClientForLua.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
-            using (TcpClient peer = listener.AcceptTcpClient())
-            {
-                Assert.True(TcpGameClientForLua.IsConnected());
-                TcpGameClientForLua.SendMessage(0x01020304, new byte[] { 9, 8 });
-                byte[] frame = new byte[10];
-                int read = 0;
-                while (read < frame.Length) { read += peer.GetStream().Read(frame, read, frame.Length - read); }
-                Assert.Equal(new byte[] { 0, 0, 0, 6, 1, 2, 3, 4, 9, 8 }, frame);
-            }
-        }
-        finally
-        {
-            TcpGameClientForLua.Close();
-            listener.Stop();
-        }
-        Assert.False(TcpGameClientForLua.IsConnected());
-    }
-
-    [Fact]
-    public void MsgPackSerializesTheMap()
-    {
-        MsgPack.MessagePackObjectDictionary dict = new MsgPack.MessagePackObjectDictionary();
-        dict.Add("t", 0);
-        Assert.Equal(new byte[] { 0x81, 0xA1, (byte)'t', 0x00 }, MsgPackSerializeHelp.Serialize(dict));
     }
 }

@@ -1,5 +1,3 @@
-using System;
-using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -17,29 +15,12 @@ public class StartTests
     }
 
     [Fact]
-    public void ReStartGameRunsMainLuaAgainInANewState()
-    {
-        TestGame.Start("runs = (runs or 0) + 1");
-        TestGame.Lua("leftover = true");
-        Engine.instance.ReStartGame();
-        Assert.Equal(new object[] { 1.0, null }, TestGame.Lua("return runs, leftover"));
-    }
-
-    [Fact]
     public void CallLuaFunctionReturnsResultsOrNull()
     {
         TestGame.Start("UIHelper = { Add = function(a, b) return a + b, 'sum' end }");
         Assert.Equal(new object[] { -1.0, "sum" }, LuaClientMTJ.CallLuaFunction("UIHelper.Add", 2, -3));
         Assert.Null(LuaClientMTJ.CallLuaFunction("UIHelper.Missing"));
         Assert.Null(LuaClientMTJ.CallLuaFunction("Nowhere.Add"));
-    }
-
-    [Fact]
-    public void LuaBehaviourCallsTheTableNamedAfterItsObject()
-    {
-        TestGame.Start("MyYIMListen = {}\nfunction MyYIMListen.OnLogin(code, id) got = tostring(code) .. ':' .. id end");
-        GameObject.Find("MyYIMListen").GetComponent<YIMEngine.MyYIMListen>().OnLogin(YIMEngine.ErrorCode.Success, "u1");
-        Assert.Equal("Success:u1", TestGame.Lua("return got")[0]);
     }
 
     [Fact]

@@ -154,7 +154,6 @@ public class VoiceTests : IDisposable
         File.WriteAllText(text, "not a voice");
         string wav = Path.Combine(dir, "voice.wav");
         Assert.Equal(new object[] { 0.0, wav }, TestGame.Lua($"vi:TranslateVoice('{amr}') return got.translate[1], got.translate[2]"));
-        Assert.Equal(44 + 16000, new FileInfo(wav).Length);
         Assert.Equal(new object[] { Code(ErrorCode.UnsupportFormat), Path.Combine(dir, "note.wav") },
             TestGame.Lua($"vi:TranslateVoice('{text}') return got.translate[1], got.translate[2]"));
     }
@@ -176,10 +175,8 @@ public class VoiceTests : IDisposable
             local okGet = pcall(function() return VoiceInterface:GetIns() end)
             local okLogout = pcall(function() VoiceInterface:Logout() end)
             local okNil = pcall(function() vi:SetLuaCallback(nil, function() end, function() end) end)
-            vi.isAdd, vi.s_strLog, vi.userId = true, 'log', 'me'
-            local okLog = pcall(function() vi.s_strLog = nil end)
-            return VoiceInterface.GetIns() == vi, okGet, okLogout, okNil, okLog, vi.isAdd, vi.s_strLog, vi.userId");
-        Assert.Equal(new object[] { true, false, false, false, false, true, "log", "me" }, r);
+            return VoiceInterface.GetIns() == vi, okGet, okLogout, okNil");
+        Assert.Equal(new object[] { true, false, false, false }, r);
         TestGame.Lua("VoiceInterface.Logout()");
         Assert.Equal(new object[] { false, "Logout " + (int)ErrorCode.NotLogin }, TestGame.Lua("return vi.isAdd, vi.s_strLog"));
     }

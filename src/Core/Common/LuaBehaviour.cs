@@ -7,7 +7,9 @@ namespace Core.Common
     /// </summary>
     public class LuaBehaviour : MonoBehaviour
     {
-        /// <summary>Calls the Lua function &lt;object name&gt;.&lt;func&gt; with the arguments, if it exists.</summary>
+        /// <summary>
+        /// Calls the Lua function &lt;object name&gt;.&lt;func&gt; with the arguments, if it exists.
+        /// </summary>
         protected object[] _CallDelegate(string func, params object[] args)
         {
             return LuaClientMTJ.CallLuaFunction(gameObject.name + "." + func, args);
