@@ -14,13 +14,13 @@ public class TWSDKHelper : AndriodSDKParent
     {
     }
     /// <summary>
-    /// Lua decides whether it consumed the key. A missing or false first return value lets
+    /// Lua decides whether it consumed the key. A first return value other than true lets
     /// SDKHelper show the exit panel.
     /// </summary>
     public override bool KeyDown(KeyCode key)
     {
         object[] ret = LuaClientMTJ.CallLuaFunction("UIHelper.KeyDown", (int)key);
-        if (ret != null && ret.Length > 0 && (bool)ret[0]) {
+        if (ret != null && ret.Length > 0 && ret[0] is bool && (bool)ret[0]) {
             return true;
         }
         return false;

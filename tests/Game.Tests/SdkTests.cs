@@ -162,6 +162,16 @@ public class SdkTests
         PlayerLoop.PressKey(KeyCode.Escape);
         TestGame.Frames(1);
         Assert.Equal("UI_ExitPanel(Clone)", layer.GetChild(0).name);
+
+        // a handler that answers nil or a non-boolean has not consumed the key: the panel toggles
+        foreach (string answer in new[] { "nil", "1" })
+        {
+            TestGame.Lua("consume = " + answer);
+            int panels = layer.childCount;
+            PlayerLoop.PressKey(KeyCode.Escape);
+            TestGame.Frames(1);
+            Assert.NotEqual(panels, layer.childCount);
+        }
     }
 
     [Fact]
