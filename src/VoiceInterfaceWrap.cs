@@ -111,10 +111,10 @@ public class VoiceInterfaceWrap
 			// any of them fails CheckLuaFunction.
 			LuaInterface.ToLua.CheckArgsCount(L, 4);
 			VoiceInterface voiceInterface = (VoiceInterface)LuaInterface.ToLua.CheckObject(L, 1, typeof(VoiceInterface));
-			LuaInterface.LuaFunction luaFunction = LuaInterface.ToLua.CheckLuaFunction(L, 2);
-			LuaInterface.LuaFunction luaFunction2 = LuaInterface.ToLua.CheckLuaFunction(L, 3);
-			LuaInterface.LuaFunction luaFunction3 = LuaInterface.ToLua.CheckLuaFunction(L, 4);
-			voiceInterface.SetLuaCallback(luaFunction, luaFunction2, luaFunction3);
+			LuaInterface.LuaFunction downloadCallback = LuaInterface.ToLua.CheckLuaFunction(L, 2);
+			LuaInterface.LuaFunction playEndCallback = LuaInterface.ToLua.CheckLuaFunction(L, 3);
+			LuaInterface.LuaFunction translateCallback = LuaInterface.ToLua.CheckLuaFunction(L, 4);
+			voiceInterface.SetLuaCallback(downloadCallback, playEndCallback, translateCallback);
 			result = 0;
 		}
 		catch (System.Exception e)
@@ -255,8 +255,8 @@ public class VoiceInterfaceWrap
 			// other way, such as the callbacks set by SetLuaCallback.
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			VoiceInterface voiceInterface = (VoiceInterface)LuaInterface.ToLua.CheckObject(L, 1, typeof(VoiceInterface));
-			string voivePath = LuaInterface.ToLua.CheckString(L, 2);
-			voiceInterface.TranslateVoice(voivePath);
+			string voicePath = LuaInterface.ToLua.CheckString(L, 2);
+			voiceInterface.TranslateVoice(voicePath);
 			result = 0;
 		}
 		catch (System.Exception e)
@@ -275,13 +275,13 @@ public class VoiceInterfaceWrap
 			VoiceInterface voiceInterface = (VoiceInterface)LuaInterface.ToLua.CheckObject(L, 1, typeof(VoiceInterface));
 			// The result is pushed as a Lua boolean so scripts can branch on whether stopping
 			// succeeded.
-			bool e = voiceInterface.StopPlayVoice();
-			LuaInterface.LuaDLL.lua_pushboolean(L, e);
+			bool o = voiceInterface.StopPlayVoice();
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
 			result = 1;
 		}
-		catch (System.Exception e2)
+		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e2, null);
+			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
 		return result;
 	}
@@ -295,14 +295,14 @@ public class VoiceInterfaceWrap
 			VoiceInterface voiceInterface = (VoiceInterface)LuaInterface.ToLua.CheckObject(L, 1, typeof(VoiceInterface));
 			// PlayVoice and PlayVoiceFile take the same single string argument and only differ in
 			// which VoiceInterface method they call.
-			string voivePath = LuaInterface.ToLua.CheckString(L, 2);
-			bool e = voiceInterface.PlayVoice(voivePath);
-			LuaInterface.LuaDLL.lua_pushboolean(L, e);
+			string voicePath = LuaInterface.ToLua.CheckString(L, 2);
+			bool o = voiceInterface.PlayVoice(voicePath);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
 			result = 1;
 		}
-		catch (System.Exception e2)
+		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e2, null);
+			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
 		return result;
 	}
@@ -314,14 +314,14 @@ public class VoiceInterfaceWrap
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 2);
 			VoiceInterface voiceInterface = (VoiceInterface)LuaInterface.ToLua.CheckObject(L, 1, typeof(VoiceInterface));
-			string voivePath = LuaInterface.ToLua.CheckString(L, 2);
-			bool e = voiceInterface.PlayVoiceFile(voivePath);
-			LuaInterface.LuaDLL.lua_pushboolean(L, e);
+			string voicePath = LuaInterface.ToLua.CheckString(L, 2);
+			bool o = voiceInterface.PlayVoiceFile(voicePath);
+			LuaInterface.LuaDLL.lua_pushboolean(L, o);
 			result = 1;
 		}
-		catch (System.Exception e2)
+		catch (System.Exception e)
 		{
-			result = LuaInterface.LuaDLL.toluaL_exception(L, e2, null);
+			result = LuaInterface.LuaDLL.toluaL_exception(L, e, null);
 		}
 		return result;
 	}
