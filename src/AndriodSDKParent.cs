@@ -42,10 +42,10 @@ public class AndriodSDKParent : SDKParent {
     /// value unchanged.
     /// </summary>
     public override void OnSignalStrengthsChanged(string s) {
-        float _netStrength = -1;
-        if (float.TryParse(s, out _netStrength))
+        float strength = -1;
+        if (float.TryParse(s, out strength))
         {
-            this._netStrength = (int)_netStrength;
+            _netStrength = (int)strength;
         }
     }
 

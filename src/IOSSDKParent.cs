@@ -28,8 +28,7 @@ public class IOSSDKParent : SDKParent {
     /// Scales the native value by 100, so a native 0.75 is reported as 75.
     /// </summary>
     public override float GetBatteryLevel() {
-        float value = IOSSDKParent.GetiOSBatteryLevel() * 100;
-        return value;
+        return GetiOSBatteryLevel() * 100;
     }
 
     /// <summary>
