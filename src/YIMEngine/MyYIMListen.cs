@@ -238,16 +238,15 @@ public class MyYIMListen:LuaBehaviour, AudioPlayListen, ChatRoomListen, ContactL
     }
     
     //发送自定义消息
-    public ErrorCode SendCustomMessage(String strRecvID, ChatType chatTpye, String customMsg , ref UInt64 iRequestID)
+    public ErrorCode SendCustomMessage(String strRecvID, ChatType chatType, String customMsg , ref UInt64 iRequestID)
     {
         // Encoded as UTF-8 to match the decoding in OnRecvMessage; a null customMsg throws before
         // the SDK is called.
-        ErrorCode result = IMAPI.Instance().SendCustomMessage(strRecvID, chatTpye, System.Text.Encoding.UTF8.GetBytes(customMsg), ref iRequestID);
-        return result;
+        return IMAPI.Instance().SendCustomMessage(strRecvID, chatType, System.Text.Encoding.UTF8.GetBytes(customMsg), ref iRequestID);
     }
 
     //获取签名
-    public String GetChecksum(String strSecrect, ref Int32 curtime)
+    public String GetChecksum(String strSecret, ref Int32 curtime)
     {
         // Seconds are counted from the Unix epoch in UTC so the value does not depend on the local
         // time zone.
@@ -260,7 +259,7 @@ public class MyYIMListen:LuaBehaviour, AudioPlayListen, ChatRoomListen, ContactL
 
         // Secret and timestamp are concatenated with no separator, e.g. "abc" and 1700000000 give
         // "abc1700000000".
-        String strOrgpd = strSecrect + curtime.ToString();
+        String strOrgpd = strSecret + curtime.ToString();
         // ASCII turns any non-ASCII character in the secret into '?', so such secrets hash
         // differently than their UTF-8 form would.
         byte[] bytes = System.Text.Encoding.ASCII.GetBytes(strOrgpd);

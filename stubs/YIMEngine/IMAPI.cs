@@ -121,9 +121,9 @@ namespace YIMEngine
             }
         }
 
-        public ErrorCode Init(string strAppKey, string strSecrect, ServerZone serverZone)
+        public ErrorCode Init(string strAppKey, string strSecret, ServerZone serverZone)
         {
-            if (string.IsNullOrEmpty(strAppKey) || string.IsNullOrEmpty(strSecrect))
+            if (string.IsNullOrEmpty(strAppKey) || string.IsNullOrEmpty(strSecret))
             {
                 return ErrorCode.InvalidAppkey;
             }
