@@ -131,9 +131,9 @@ public class YIMEngine_FileMessageWrap
 			o = ToLua.ToObject(L, 1);
 			YIMEngine.FileMessage obj = (YIMEngine.FileMessage)o;
 			YIMEngine.FileType value = obj.FileType;
-			// Boxed as Enum so ToLua pushes a FileType enum userdata that Lua can compare with the
+			// Pushed as a FileType enum userdata that Lua can compare with the
 			// YIMEngine.FileType values.
-			ToLua.Push(L, (Enum)value);
+			ToLua.Push(L, value);
 			return 1;
 		}
 		catch (Exception e)

@@ -21,28 +21,28 @@ public class YIMEngine_FileTypeWrap
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_FileType_Other(IntPtr L)
 	{
-		ToLua.Push(L, (Enum)YIMEngine.FileType.FileType_Other);
+		ToLua.Push(L, YIMEngine.FileType.FileType_Other);
 		return 1;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_FileType_Audio(IntPtr L)
 	{
-		ToLua.Push(L, (Enum)YIMEngine.FileType.FileType_Audio);
+		ToLua.Push(L, YIMEngine.FileType.FileType_Audio);
 		return 1;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_FileType_Image(IntPtr L)
 	{
-		ToLua.Push(L, (Enum)YIMEngine.FileType.FileType_Image);
+		ToLua.Push(L, YIMEngine.FileType.FileType_Image);
 		return 1;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_FileType_Video(IntPtr L)
 	{
-		ToLua.Push(L, (Enum)YIMEngine.FileType.FileType_Video);
+		ToLua.Push(L, YIMEngine.FileType.FileType_Video);
 		return 1;
 	}
 
@@ -55,7 +55,7 @@ public class YIMEngine_FileTypeWrap
 		// A C# enum cast accepts any int, so numbers with no named member still pass through
 		// unchanged.
 		YIMEngine.FileType value = (YIMEngine.FileType)number;
-		ToLua.Push(L, (Enum)value);
+		ToLua.Push(L, value);
 		return 1;
 	}
 }

@@ -26,56 +26,56 @@ public class YIMEngine_ForbidSpeakReasonWrap
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_Unkown(IntPtr L)
 	{
-		ToLua.Push(L, (Enum)YIMEngine.ForbidSpeakReason.Unkown);
+		ToLua.Push(L, YIMEngine.ForbidSpeakReason.Unkown);
 		return 1;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_AD(IntPtr L)
 	{
-		ToLua.Push(L, (Enum)YIMEngine.ForbidSpeakReason.AD);
+		ToLua.Push(L, YIMEngine.ForbidSpeakReason.AD);
 		return 1;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_Insult(IntPtr L)
 	{
-		ToLua.Push(L, (Enum)YIMEngine.ForbidSpeakReason.Insult);
+		ToLua.Push(L, YIMEngine.ForbidSpeakReason.Insult);
 		return 1;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_Politics(IntPtr L)
 	{
-		ToLua.Push(L, (Enum)YIMEngine.ForbidSpeakReason.Politics);
+		ToLua.Push(L, YIMEngine.ForbidSpeakReason.Politics);
 		return 1;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_Terrorism(IntPtr L)
 	{
-		ToLua.Push(L, (Enum)YIMEngine.ForbidSpeakReason.Terrorism);
+		ToLua.Push(L, YIMEngine.ForbidSpeakReason.Terrorism);
 		return 1;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_Reaction(IntPtr L)
 	{
-		ToLua.Push(L, (Enum)YIMEngine.ForbidSpeakReason.Reaction);
+		ToLua.Push(L, YIMEngine.ForbidSpeakReason.Reaction);
 		return 1;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_Sexy(IntPtr L)
 	{
-		ToLua.Push(L, (Enum)YIMEngine.ForbidSpeakReason.Sexy);
+		ToLua.Push(L, YIMEngine.ForbidSpeakReason.Sexy);
 		return 1;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int get_Other(IntPtr L)
 	{
-		ToLua.Push(L, (Enum)YIMEngine.ForbidSpeakReason.Other);
+		ToLua.Push(L, YIMEngine.ForbidSpeakReason.Other);
 		return 1;
 	}
 
@@ -88,7 +88,7 @@ public class YIMEngine_ForbidSpeakReasonWrap
 		// Any int is accepted, including numbers with no named reason, and is pushed as that enum
 		// value.
 		YIMEngine.ForbidSpeakReason value = (YIMEngine.ForbidSpeakReason)number;
-		ToLua.Push(L, (Enum)value);
+		ToLua.Push(L, value);
 		return 1;
 	}
 }

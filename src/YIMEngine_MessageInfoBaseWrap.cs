@@ -50,7 +50,7 @@ public class YIMEngine_MessageInfoBaseWrap
 			o = ToLua.ToObject(L, 1);
 			YIMEngine.MessageInfoBase obj = (YIMEngine.MessageInfoBase)o;
 			YIMEngine.ChatType value = obj.ChatType;
-			ToLua.Push(L, (Enum)value);
+			ToLua.Push(L, value);
 			return 1;
 		}
 		catch (Exception e)
@@ -69,7 +69,7 @@ public class YIMEngine_MessageInfoBaseWrap
 			o = ToLua.ToObject(L, 1);
 			YIMEngine.MessageInfoBase obj = (YIMEngine.MessageInfoBase)o;
 			YIMEngine.MessageBodyType value = obj.MessageType;
-			ToLua.Push(L, (Enum)value);
+			ToLua.Push(L, value);
 			return 1;
 		}
 		catch (Exception e)
