@@ -300,10 +300,8 @@ public class YIMEngine_IMAPIWrap
 			YIMEngine.IMAPI obj = (YIMEngine.IMAPI)ToLua.CheckObject(L, 1, typeof(YIMEngine.IMAPI));
 			string arg0 = ToLua.CheckString(L, 2);
 			string arg1 = ToLua.CheckString(L, 3);
-            // CheckObject hands back the enum boxed, and it is unboxed as int before the cast.
-            // This relies on ServerZone having an int underlying type. Changing that type makes
-            // the unboxing throw at run time.
-            YIMEngine.ServerZone arg2 = (YIMEngine.ServerZone)(int)ToLua.CheckObject(L, 4, typeof(YIMEngine.ServerZone));
+            // CheckObject hands back the bound ServerZone value, boxed.
+            YIMEngine.ServerZone arg2 = (YIMEngine.ServerZone)ToLua.CheckObject(L, 4, typeof(YIMEngine.ServerZone));
             YIMEngine.ErrorCode o = obj.Init(arg0, arg1, arg2);
 			// The ErrorCode enum goes back to Lua as a value; Lua does not receive a bare number.
 			ToLua.Push(L, o);
@@ -489,7 +487,7 @@ public class YIMEngine_IMAPIWrap
 			ToLua.CheckArgsCount(L, 5);
 			YIMEngine.IMAPI obj = (YIMEngine.IMAPI)ToLua.CheckObject(L, 1, typeof(YIMEngine.IMAPI));
 			string arg0 = ToLua.CheckString(L, 2);
-            YIMEngine.ChatType arg1 = (YIMEngine.ChatType)(int)ToLua.CheckObject(L, 3, typeof(YIMEngine.ChatType));
+            YIMEngine.ChatType arg1 = (YIMEngine.ChatType)ToLua.CheckObject(L, 3, typeof(YIMEngine.ChatType));
 			string arg2 = ToLua.CheckString(L, 4);
 			// The id goes in through a ref parameter. Lua passes any placeholder such as 0, and
 			// the id the engine assigns comes back as the second result.
@@ -519,10 +517,10 @@ public class YIMEngine_IMAPIWrap
 			ToLua.CheckArgsCount(L, 7);
 			YIMEngine.IMAPI obj = (YIMEngine.IMAPI)ToLua.CheckObject(L, 1, typeof(YIMEngine.IMAPI));
 			string arg0 = ToLua.CheckString(L, 2);
-            YIMEngine.ChatType arg1 = (YIMEngine.ChatType)(int)ToLua.CheckObject(L, 3, typeof(YIMEngine.ChatType));
+            YIMEngine.ChatType arg1 = (YIMEngine.ChatType)ToLua.CheckObject(L, 3, typeof(YIMEngine.ChatType));
 			string arg2 = ToLua.CheckString(L, 4);
 			string arg3 = ToLua.CheckString(L, 5);
-            YIMEngine.FileType arg4 = (YIMEngine.FileType)(int)ToLua.CheckObject(L, 6, typeof(YIMEngine.FileType));
+            YIMEngine.FileType arg4 = (YIMEngine.FileType)ToLua.CheckObject(L, 6, typeof(YIMEngine.FileType));
 			// The id slot is in/out, the same as in SendTextMessage.
 			ulong arg5 = LuaDLL.tolua_checkuint64(L, 7);
             YIMEngine.ErrorCode o = obj.SendFile(arg0, arg1, arg2, arg3, arg4, ref arg5);
@@ -546,7 +544,7 @@ public class YIMEngine_IMAPIWrap
 			ToLua.CheckArgsCount(L, 4);
 			YIMEngine.IMAPI obj = (YIMEngine.IMAPI)ToLua.CheckObject(L, 1, typeof(YIMEngine.IMAPI));
 			string arg0 = ToLua.CheckString(L, 2);
-            YIMEngine.ChatType arg1 = (YIMEngine.ChatType)(int)ToLua.CheckObject(L, 3, typeof(YIMEngine.ChatType));
+            YIMEngine.ChatType arg1 = (YIMEngine.ChatType)ToLua.CheckObject(L, 3, typeof(YIMEngine.ChatType));
 			// The id slot is in/out. Read the second result to get the id of this audio message.
 			ulong arg2 = LuaDLL.tolua_checkuint64(L, 4);
             YIMEngine.ErrorCode o = obj.SendAudioMessage(arg0, arg1, ref arg2);
@@ -568,7 +566,7 @@ public class YIMEngine_IMAPIWrap
 			ToLua.CheckArgsCount(L, 4);
 			YIMEngine.IMAPI obj = (YIMEngine.IMAPI)ToLua.CheckObject(L, 1, typeof(YIMEngine.IMAPI));
 			string arg0 = ToLua.CheckString(L, 2);
-            YIMEngine.ChatType arg1 = (YIMEngine.ChatType)(int)ToLua.CheckObject(L, 3, typeof(YIMEngine.ChatType));
+            YIMEngine.ChatType arg1 = (YIMEngine.ChatType)ToLua.CheckObject(L, 3, typeof(YIMEngine.ChatType));
 			// Same in/out id slot as SendAudioMessage.
 			ulong arg2 = LuaDLL.tolua_checkuint64(L, 4);
             YIMEngine.ErrorCode o = obj.SendOnlyAudioMessage(arg0, arg1, ref arg2);
@@ -666,7 +664,7 @@ public class YIMEngine_IMAPIWrap
 			ToLua.CheckArgsCount(L, 5);
 			YIMEngine.IMAPI obj = (YIMEngine.IMAPI)ToLua.CheckObject(L, 1, typeof(YIMEngine.IMAPI));
 			string arg0 = ToLua.CheckString(L, 2);
-            YIMEngine.ChatType arg1 = (YIMEngine.ChatType)(int)ToLua.CheckObject(L, 3, typeof(YIMEngine.ChatType));
+            YIMEngine.ChatType arg1 = (YIMEngine.ChatType)ToLua.CheckObject(L, 3, typeof(YIMEngine.ChatType));
 			// The payload must be a Lua byte buffer. Ordinary strings go through CheckByteBuffer
 			// and are not handled as text.
 			byte[] arg2 = ToLua.CheckByteBuffer(L, 4);
@@ -762,9 +760,8 @@ public class YIMEngine_IMAPIWrap
 			ToLua.CheckArgsCount(L, 6);
 			YIMEngine.IMAPI obj = (YIMEngine.IMAPI)ToLua.CheckObject(L, 1, typeof(YIMEngine.IMAPI));
 			string arg0 = ToLua.CheckString(L, 2);
-            // The enum is unboxed as int, so the ChatType argument must be the bound enum value
-            // and not a bare number.
-            YIMEngine.ChatType arg1 = (YIMEngine.ChatType)(int)ToLua.CheckObject(L, 3, typeof(YIMEngine.ChatType));
+            // The ChatType argument must be the bound enum value and not a bare number.
+            YIMEngine.ChatType arg1 = (YIMEngine.ChatType)ToLua.CheckObject(L, 3, typeof(YIMEngine.ChatType));
 			// A 64-bit id kept exactly.
 			ulong arg2 = LuaDLL.tolua_checkuint64(L, 4);
 			// The two counts are truncated toward zero from Lua numbers, so fractional values lose
@@ -788,7 +785,7 @@ public class YIMEngine_IMAPIWrap
 		{
 			ToLua.CheckArgsCount(L, 3);
 			YIMEngine.IMAPI obj = (YIMEngine.IMAPI)ToLua.CheckObject(L, 1, typeof(YIMEngine.IMAPI));
-            YIMEngine.ChatType arg0 = (YIMEngine.ChatType)(int)ToLua.CheckObject(L, 2, typeof(YIMEngine.ChatType));
+            YIMEngine.ChatType arg0 = (YIMEngine.ChatType)ToLua.CheckObject(L, 2, typeof(YIMEngine.ChatType));
 			// A 64-bit id passed straight through.
 			ulong arg1 = LuaDLL.tolua_checkuint64(L, 3);
             YIMEngine.ErrorCode o = obj.DeleteHistoryMessage(arg0, arg1);
@@ -827,7 +824,7 @@ public class YIMEngine_IMAPIWrap
 			ToLua.CheckArgsCount(L, 4);
 			YIMEngine.IMAPI obj = (YIMEngine.IMAPI)ToLua.CheckObject(L, 1, typeof(YIMEngine.IMAPI));
 			string arg0 = ToLua.CheckString(L, 2);
-            YIMEngine.ChatType arg1 = (YIMEngine.ChatType)(int)ToLua.CheckObject(L, 3, typeof(YIMEngine.ChatType));
+            YIMEngine.ChatType arg1 = (YIMEngine.ChatType)ToLua.CheckObject(L, 3, typeof(YIMEngine.ChatType));
 			// A Lua array of numbers, converted element by element to ulong. Lua numbers are
 			// doubles, so ids above 2^53 can lose precision on the way in.
 			ulong[] arg2 = ToLua.CheckNumberArray<ulong>(L, 4);
@@ -1237,8 +1234,8 @@ public class YIMEngine_IMAPIWrap
 			ToLua.CheckArgsCount(L, 5);
 			YIMEngine.IMAPI obj = (YIMEngine.IMAPI)ToLua.CheckObject(L, 1, typeof(YIMEngine.IMAPI));
 			string arg0 = ToLua.CheckString(L, 2);
-            YIMEngine.LanguageCode arg1 = (YIMEngine.LanguageCode)(int)ToLua.CheckObject(L, 3, typeof(YIMEngine.LanguageCode));
-            YIMEngine.LanguageCode arg2 = (YIMEngine.LanguageCode)(int)ToLua.CheckObject(L, 4, typeof(YIMEngine.LanguageCode));
+            YIMEngine.LanguageCode arg1 = (YIMEngine.LanguageCode)ToLua.CheckObject(L, 3, typeof(YIMEngine.LanguageCode));
+            YIMEngine.LanguageCode arg2 = (YIMEngine.LanguageCode)ToLua.CheckObject(L, 4, typeof(YIMEngine.LanguageCode));
             // The callback may be a plain Lua function or an already-built delegate of the exact
             // Action type.
             Action<YIMEngine.ErrorCode,string,YIMEngine.LanguageCode,YIMEngine.LanguageCode> arg3 = null;
@@ -1296,8 +1293,8 @@ public class YIMEngine_IMAPIWrap
 			// Truncated to int.
 			int arg0 = (int)LuaDLL.luaL_checknumber(L, 2);
 			string arg1 = ToLua.CheckString(L, 3);
-            // The enum is unboxed as int and must be the bound DistrictLevel value.
-            YIMEngine.DistrictLevel arg2 = (YIMEngine.DistrictLevel)(int)ToLua.CheckObject(L, 4, typeof(YIMEngine.DistrictLevel));
+            // The argument must be the bound DistrictLevel value.
+            YIMEngine.DistrictLevel arg2 = (YIMEngine.DistrictLevel)ToLua.CheckObject(L, 4, typeof(YIMEngine.DistrictLevel));
 			bool arg3 = LuaDLL.luaL_checkboolean(L, 5);
             YIMEngine.ErrorCode o = obj.GetNearbyObjects(arg0, arg1, arg2, arg3);
 			ToLua.Push(L, o);
@@ -1370,8 +1367,8 @@ public class YIMEngine_IMAPIWrap
 		{
 			ToLua.CheckArgsCount(L, 2);
 			YIMEngine.IMAPI obj = (YIMEngine.IMAPI)ToLua.CheckObject(L, 1, typeof(YIMEngine.IMAPI));
-            // The enum is unboxed as int. The result is a plain int, not an ErrorCode.
-            YIMEngine.SpeechLanguage arg0 = (YIMEngine.SpeechLanguage)(int)ToLua.CheckObject(L, 2, typeof(YIMEngine.SpeechLanguage));
+            // The result is a plain int, not an ErrorCode.
+            YIMEngine.SpeechLanguage arg0 = (YIMEngine.SpeechLanguage)ToLua.CheckObject(L, 2, typeof(YIMEngine.SpeechLanguage));
 			int o = obj.SetSpeechRecognizeLanguage(arg0);
 			LuaDLL.lua_pushinteger(L, o);
 			return 1;
@@ -1426,7 +1423,7 @@ public class YIMEngine_IMAPIWrap
 			YIMEngine.IMAPI obj = (YIMEngine.IMAPI)ToLua.CheckObject(L, 1, typeof(YIMEngine.IMAPI));
 			// Arguments after self: string, ChatType, number, then two strings.
 			string arg0 = ToLua.CheckString(L, 2);
-            YIMEngine.ChatType arg1 = (YIMEngine.ChatType)(int)ToLua.CheckObject(L, 3, typeof(YIMEngine.ChatType));
+            YIMEngine.ChatType arg1 = (YIMEngine.ChatType)ToLua.CheckObject(L, 3, typeof(YIMEngine.ChatType));
 			// Truncated to int.
 			int arg2 = (int)LuaDLL.luaL_checknumber(L, 4);
 			string arg3 = ToLua.CheckString(L, 5);
