@@ -173,7 +173,7 @@ public class YIMEngine_ContactsSessionInfoWrap
 			YIMEngine.ContactsSessionInfo contactsSessionInfo = (YIMEngine.ContactsSessionInfo)obj;
 			// The value must already be a MessageBodyType object. A plain Lua number fails
 			// CheckObject, so scripts should get the value from the enum wrapper or IntToEnum.
-			YIMEngine.MessageBodyType messageType = (YIMEngine.MessageBodyType)((int)LuaInterface.ToLua.CheckObject(L, 2, typeof(YIMEngine.MessageBodyType)));
+			YIMEngine.MessageBodyType messageType = (YIMEngine.MessageBodyType)LuaInterface.ToLua.CheckObject(L, 2, typeof(YIMEngine.MessageBodyType));
 			contactsSessionInfo.MessageType = messageType;
 			result = 0;
 		}

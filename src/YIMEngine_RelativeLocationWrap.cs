@@ -265,7 +265,7 @@ public class YIMEngine_RelativeLocationWrap
 			YIMEngine.RelativeLocation obj = (YIMEngine.RelativeLocation)o;
 			// The value is checked before the field is written, so a rejected argument leaves
 			// Longitude unchanged.
-			double arg0 = (double)LuaDLL.luaL_checknumber(L, 2);
+			double arg0 = LuaDLL.luaL_checknumber(L, 2);
 			obj.Longitude = arg0;
 			return 0;
 		}
@@ -284,7 +284,7 @@ public class YIMEngine_RelativeLocationWrap
 		{
 			o = ToLua.ToObject(L, 1);
 			YIMEngine.RelativeLocation obj = (YIMEngine.RelativeLocation)o;
-			double arg0 = (double)LuaDLL.luaL_checknumber(L, 2);
+			double arg0 = LuaDLL.luaL_checknumber(L, 2);
 			obj.Latitude = arg0;
 			return 0;
 		}
